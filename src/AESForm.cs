@@ -399,7 +399,6 @@ namespace SuperCryptEX
             text_aestest_password.MaxLength = 32;
             text_aestest_password.Name = "text_aestest_password";
             text_aestest_password.PasswordChar = '*';
-            text_aestest_password.PlaceholderText = "Password";
             text_aestest_password.Size = new System.Drawing.Size(764, 27);
             text_aestest_password.TabIndex = 4;
             // 
@@ -430,7 +429,6 @@ namespace SuperCryptEX
             // 
             text_aestest_input.Location = new System.Drawing.Point(6, 27);
             text_aestest_input.Name = "text_aestest_input";
-            text_aestest_input.PlaceholderText = "Input Location";
             text_aestest_input.Size = new System.Drawing.Size(575, 27);
             text_aestest_input.TabIndex = 0;
             // 
@@ -438,7 +436,6 @@ namespace SuperCryptEX
             // 
             text_aestest_output.Location = new System.Drawing.Point(6, 60);
             text_aestest_output.Name = "text_aestest_output";
-            text_aestest_output.PlaceholderText = "Output Location";
             text_aestest_output.Size = new System.Drawing.Size(575, 27);
             text_aestest_output.TabIndex = 1;
             // 

@@ -204,7 +204,6 @@ namespace SuperCryptEX {
             this.text_egtest_output.Location = new System.Drawing.Point(6, 195);
             this.text_egtest_output.Multiline = true;
             this.text_egtest_output.Name = "text_egtest_output";
-            this.text_egtest_output.PlaceholderText = "Output Result Here";
             this.text_egtest_output.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.text_egtest_output.Size = new System.Drawing.Size(372, 145);
             this.text_egtest_output.TabIndex = 7;
@@ -214,7 +213,6 @@ namespace SuperCryptEX {
             this.text_egtest_input.Location = new System.Drawing.Point(6, 26);
             this.text_egtest_input.Multiline = true;
             this.text_egtest_input.Name = "text_egtest_input";
-            this.text_egtest_input.PlaceholderText = "Input Text Here";
             this.text_egtest_input.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
             this.text_egtest_input.Size = new System.Drawing.Size(372, 145);
             this.text_egtest_input.TabIndex = 6;

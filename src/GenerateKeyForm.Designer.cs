@@ -93,7 +93,6 @@ namespace SuperCryptEX
             this.text_genkey_name.Location = new System.Drawing.Point(6, 46);
             this.text_genkey_name.MaxLength = 10;
             this.text_genkey_name.Name = "text_genkey_name";
-            this.text_genkey_name.PlaceholderText = "Enter Your Name";
             this.text_genkey_name.Size = new System.Drawing.Size(575, 27);
             this.text_genkey_name.TabIndex = 12;
             // 
@@ -130,7 +129,6 @@ namespace SuperCryptEX
             // 
             this.text_genkey_public_key.Location = new System.Drawing.Point(6, 152);
             this.text_genkey_public_key.Name = "text_genkey_public_key";
-            this.text_genkey_public_key.PlaceholderText = "Public Key Location";
             this.text_genkey_public_key.ReadOnly = true;
             this.text_genkey_public_key.Size = new System.Drawing.Size(575, 27);
             this.text_genkey_public_key.TabIndex = 9;
@@ -148,7 +146,6 @@ namespace SuperCryptEX
             // 
             this.text_genkey_private_key.Location = new System.Drawing.Point(6, 99);
             this.text_genkey_private_key.Name = "text_genkey_private_key";
-            this.text_genkey_private_key.PlaceholderText = "Private Key Location";
             this.text_genkey_private_key.ReadOnly = true;
             this.text_genkey_private_key.Size = new System.Drawing.Size(575, 27);
             this.text_genkey_private_key.TabIndex = 7;

@@ -172,8 +172,8 @@ namespace SuperCryptEX
 
                     if (km == KeyMode.Host)
                     {
-                        fileOneByte = g.stringToByte(keyList[1]);
-                        fileTwoByte = g.stringToByte(keyList[0]);
+                        fileOneByte = g.stringToByte(keyList[0]);
+                        fileTwoByte = g.stringToByte(keyList[1]);
 
                         Console.WriteLine("Host Private \t: " + fileOneByte.Length + " bytes");
                         Console.WriteLine("Host Public \t: " + fileTwoByte.Length + " bytes"); 
@@ -189,10 +189,10 @@ namespace SuperCryptEX
                     // FileMode.Create truncates an existing file, so the existence check above is
                     // the only thing keeping existing keys from being overwritten.
                     System.IO.FileStream file01 = new System.IO.FileStream(privateFolderPath, System.IO.FileMode.Create);
-                    file01.Write(fileOneByte);
+                    file01.Write(fileOneByte, 0, fileOneByte.Length);
                     file01.Close();
                     System.IO.FileStream file02 = new System.IO.FileStream(publicFolderPath, System.IO.FileMode.Create);
-                    file02.Write(fileTwoByte);
+                    file02.Write(fileTwoByte, 0, fileTwoByte.Length);
                     file02.Close();
                 }
             }

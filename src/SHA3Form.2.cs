@@ -79,7 +79,6 @@ namespace SuperCryptEX
             this.text_shatest_hash_result.Location = new System.Drawing.Point(6, 26);
             this.text_shatest_hash_result.Multiline = true;
             this.text_shatest_hash_result.Name = "text_shatest_hash_result";
-            this.text_shatest_hash_result.PlaceholderText = "Hash Value Here";
             this.text_shatest_hash_result.Size = new System.Drawing.Size(575, 114);
             this.text_shatest_hash_result.TabIndex = 4;
             // 
@@ -98,7 +97,6 @@ namespace SuperCryptEX
             // 
             this.text_shatest_input.Location = new System.Drawing.Point(6, 27);
             this.text_shatest_input.Name = "text_shatest_input";
-            this.text_shatest_input.PlaceholderText = "Input Location";
             this.text_shatest_input.Size = new System.Drawing.Size(575, 27);
             this.text_shatest_input.TabIndex = 0;
             // 
