@@ -38,6 +38,12 @@ namespace SuperCryptEX.Tests
             Assert.Equal("Hello, World!", output.Text);
         }
 
+        // A key file holds the Base64 of the UTF-16 fields, written in the mode's encoding
+        private static string[] ReadKey(string path, Encoding encoding)
+        {
+            return Encoding.Unicode.GetString(Convert.FromBase64String(encoding.GetString(File.ReadAllBytes(path)))).Split('|');
+        }
+
         [Fact]
         public void GenerateWritesBothKeyFilesOnceInEachMode()
         {
@@ -55,8 +61,8 @@ namespace SuperCryptEX.Tests
 
                 Assert.Equal(new[] { "Success" }, Reach.ClosingBoxes(() => Reach.Click(form, "button_genkey_start_Click")));
                 Encoding encoding = mode == "host" ? Encoding.Unicode : Encoding.ASCII;
-                string[] privateKey = Encoding.Unicode.GetString(Convert.FromBase64String(encoding.GetString(File.ReadAllBytes(privatePath)))).Split('|');
-                string[] publicKey = Encoding.Unicode.GetString(Convert.FromBase64String(encoding.GetString(File.ReadAllBytes(publicPath)))).Split('|');
+                string[] privateKey = ReadKey(privatePath, encoding);
+                string[] publicKey = ReadKey(publicPath, encoding);
                 Assert.Equal(3, privateKey.Length);
                 Assert.Equal(4, publicKey.Length);
                 Assert.Equal(privateKey[0], publicKey[0]);
