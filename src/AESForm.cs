@@ -96,21 +96,24 @@ namespace SuperCryptEX
             byte[] KEY = new byte[KEY_SIZE];
             KEY = System.Text.Encoding.ASCII.GetBytes(password);
 
-            FileStream ifs = new FileStream(inputFile, FileMode.Open);
+            using FileStream ifs = new FileStream(inputFile, FileMode.Open);
             ifs.Seek(0, SeekOrigin.Begin);
-            FileStream ofs = new FileStream(outputFile, FileMode.Append);
+            using FileStream ofs = new FileStream(outputFile, FileMode.Append);
 
             long filesize = ifs.Length;
             long target = ifs.Position;
 
-            while (target < filesize)
+            // One block more than the whole blocks: PKCS#7 fills the gap with its length
+            while (target <= filesize)
             {
                 //Read BLOCK
                 AES_InitializeByte(PlainBlock, BLOCK_SIZE);
                 long nRead = ifs.Read(PlainBlock, 0, BLOCK_SIZE);
-                if (0 >= nRead)
+                if (0 > nRead)
                     break;
-                target = ifs.Position;
+                target = ifs.Position + BLOCK_SIZE - nRead;
+                for (long i = nRead; i < BLOCK_SIZE; i++)
+                    PlainBlock[i] = (byte)(BLOCK_SIZE - nRead);
 
                 Class_AES AES = new Class_AES(BlockSize.Bit_256, KEY, BlockSize.Bit_128);
 
@@ -155,9 +158,9 @@ namespace SuperCryptEX
             byte[] KEY = new byte[KEY_SIZE];
             KEY = System.Text.Encoding.ASCII.GetBytes(password);
 
-            FileStream fsIn = new FileStream(inputFile, FileMode.Open);
+            using FileStream fsIn = new FileStream(inputFile, FileMode.Open);
             fsIn.Seek(0, SeekOrigin.Begin);
-            FileStream fsOut = new FileStream(outputFile, FileMode.Append);
+            using FileStream fsOut = new FileStream(outputFile, FileMode.Append);
 
             long filesize = fsIn.Length;
             long target = fsIn.Position;
@@ -177,8 +180,11 @@ namespace SuperCryptEX
                 AES_InitializeByte(PlainBlock, BLOCK_SIZE);
                 AES.Go_Decrypt(EncryptedBlock, PlainBlock);
 
-                //Write BLOCK
-                fsOut.Write(PlainBlock, 0, BLOCK_SIZE);
+                //Write BLOCK, less the padding that ends the last one
+                int nWrite = BLOCK_SIZE;
+                if (target >= filesize && BLOCK_SIZE >= PlainBlock[BLOCK_SIZE - 1])
+                    nWrite -= PlainBlock[BLOCK_SIZE - 1];
+                fsOut.Write(PlainBlock, 0, nWrite);
             }
             fsOut.Close();
             fsIn.Close();

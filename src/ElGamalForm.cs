@@ -129,16 +129,22 @@ namespace SuperCryptEX
                     {
                         text_egtest_output.Text = string.Empty;
 
-                        // int.Parse throws on non-numeric or out-of-range text; eg_checkPublicKey
-                        // only rules out empty fields, so hand-typed keys reach this line
-                        // unchecked.
-                        int p = int.Parse(text_egtest_p2.Text);
-                        int g = int.Parse(text_egtest_g.Text);
-                        int y = int.Parse(text_egtest_y.Text);
-                        int k = int.Parse(text_egtest_k.Text);
-                        string hasil = eg.Go_Encrypt(text_egtest_input.Text, p, g, y, k);
-                        Console.WriteLine("Encrypted Text : " + hasil);
-                        text_egtest_output.Text = hasil;
+                        // eg_checkPublicKey only rules out empty fields, so a hand-typed key that
+                        // int.Parse or the engine refuses is shown in the box below.
+                        try
+                        {
+                            int p = int.Parse(text_egtest_p2.Text);
+                            int g = int.Parse(text_egtest_g.Text);
+                            int y = int.Parse(text_egtest_y.Text);
+                            int k = int.Parse(text_egtest_k.Text);
+                            string hasil = eg.Go_Encrypt(text_egtest_input.Text, p, g, y, k);
+                            Console.WriteLine("Encrypted Text : " + hasil);
+                            text_egtest_output.Text = hasil;
+                        }
+                        catch (Exception ex)
+                        {
+                            MessageBox.Show(ex.ToString());
+                        }
                     }
                 }
             }
@@ -159,12 +165,12 @@ namespace SuperCryptEX
                         text_egtest_output.Text = string.Empty;
 
                         // As with encryption, only emptiness was checked, so a malformed p, x or a
-                        // throws here, outside the try below.
-                        int p = int.Parse(text_egtest_p1.Text);
-                        int x = int.Parse(text_egtest_x.Text);
-                        int a = int.Parse(text_egtest_a.Text);
+                        // is read inside the try below.
                         try
                         {
+                            int p = int.Parse(text_egtest_p1.Text);
+                            int x = int.Parse(text_egtest_x.Text);
+                            int a = int.Parse(text_egtest_a.Text);
                             text_egtest_output.Text = eg.Go_Decrypt(text_egtest_input.Text, p, x, a);
                         }
                         catch (Exception ex)

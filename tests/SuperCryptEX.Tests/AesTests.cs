@@ -17,22 +17,26 @@ namespace SuperCryptEX.Tests
         }
 
         [Fact]
-        public void EncryptThenDecryptGivesTheFileBackPaddedWithZeros()
+        public void EncryptThenDecryptGivesTheFileBack()
         {
-            byte[] plain = Enumerable.Range(0, 37).Select(i => (byte)(i * 7 + 1)).ToArray();
-            string input = Path.Combine(folder, "x.txt");
-            File.WriteAllBytes(input, plain);
+            // A short last block, then whole blocks, which take one more block of padding
+            foreach (int length in new[] { 37, 32 })
+            {
+                byte[] plain = Enumerable.Range(0, length).Select(i => (byte)(i * 7 + 1)).ToArray();
+                string input = Path.Combine(folder, length + ".txt");
+                File.WriteAllBytes(input, plain);
 
-            Assert.True(Run("Encrypt", input, input + ".aes", "secret"));
-            byte[] encrypted = File.ReadAllBytes(input + ".aes");
-            Assert.Equal(48, encrypted.Length);
-            Assert.NotEqual(plain, encrypted.Take(37));
+                Assert.True(Run("Encrypt", input, input + ".aes", "secret"));
+                byte[] encrypted = File.ReadAllBytes(input + ".aes");
+                Assert.Equal((length / 16 + 1) * 16, encrypted.Length);
+                Assert.NotEqual(plain, encrypted.Take(length));
 
-            Assert.True(Run("Decrypt", input + ".aes", Path.Combine(folder, "back.txt"), "secret"));
-            Assert.Equal(plain.Concat(new byte[11]), File.ReadAllBytes(Path.Combine(folder, "back.txt")));
+                Assert.True(Run("Decrypt", input + ".aes", input + ".back", "secret"));
+                Assert.Equal(plain, File.ReadAllBytes(input + ".back"));
 
-            Assert.True(Run("Decrypt", input + ".aes", Path.Combine(folder, "wrong.txt"), "secreT"));
-            Assert.NotEqual(plain, File.ReadAllBytes(Path.Combine(folder, "wrong.txt")).Take(37));
+                Assert.True(Run("Decrypt", input + ".aes", input + ".wrong", "secreT"));
+                Assert.NotEqual(plain, File.ReadAllBytes(input + ".wrong").Take(length));
+            }
         }
 
         [Fact]

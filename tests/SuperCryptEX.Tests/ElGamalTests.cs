@@ -36,6 +36,13 @@ namespace SuperCryptEX.Tests
             Reach.Get<RadioButton>(form, "radio_egtest_decrypt").Checked = true;
             Reach.Click(form, "button_egtest_start_Click");
             Assert.Equal("Hello, World!", output.Text);
+
+            // A key that isn't a number shows an error box in either mode
+            Reach.Get<TextBox>(form, "text_egtest_p1").Text = "p";
+            Assert.Single(Reach.ClosingBoxes(() => Reach.Click(form, "button_egtest_start_Click")));
+            Reach.Get<RadioButton>(form, "radio_egtest_encrypt").Checked = true;
+            Reach.Get<TextBox>(form, "text_egtest_y").Text = "99999999999";
+            Assert.Single(Reach.ClosingBoxes(() => Reach.Click(form, "button_egtest_start_Click")));
         }
 
         // A key file holds the Base64 of the UTF-16 fields, written in the mode's encoding
