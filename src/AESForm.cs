@@ -109,8 +109,6 @@ namespace SuperCryptEX
                 //Read BLOCK
                 AES_InitializeByte(PlainBlock, BLOCK_SIZE);
                 long nRead = ifs.Read(PlainBlock, 0, BLOCK_SIZE);
-                if (0 > nRead)
-                    break;
                 target = ifs.Position + BLOCK_SIZE - nRead;
                 for (long i = nRead; i < BLOCK_SIZE; i++)
                     PlainBlock[i] = (byte)(BLOCK_SIZE - nRead);
