@@ -20,7 +20,7 @@ namespace SuperCryptEX
         //Specific SHA3 Hash
         private HEX SHA3_Hash(FileStream fs)
         {
-            return Class_SHA3.SHA3(fs, BlockSize.Bit_512);
+            return Class_SHA3.SHA3(fs, SHA3BlockSize);
         }
 
         //Reset All Fields
