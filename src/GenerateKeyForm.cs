@@ -88,11 +88,11 @@ namespace SuperCryptEX
                     {
                         // For example, folder C:\Keys and name bob give
                         // C:\Keys\bob_HostKey.mx_hpriv.
-                        privateFolderPath = privateFolderPath + "\\" + (nameField) + "_HostKey.mx_hpriv";
+                        privateFolderPath = privateFolderPath + "\\" + nameField + "_HostKey.mx_hpriv";
                         text_genkey_private_key.Text = privateFolderPath;
                     }else if (km == KeyMode.Client)
                     {
-                        privateFolderPath = privateFolderPath + "\\" + (nameField) + "_ClientKey.mx_cpriv";
+                        privateFolderPath = privateFolderPath + "\\" + nameField + "_ClientKey.mx_cpriv";
                         text_genkey_private_key.Text = privateFolderPath;
                     }
                     Console.WriteLine("Folder Path : " + privateFolderPath);
@@ -117,11 +117,11 @@ namespace SuperCryptEX
                     {
                         // For example, folder C:\Keys and name bob give
                         // C:\Keys\bob_HostKey.mx_hpub.
-                        publicFolderPath = publicFolderPath + "\\" + (nameField) + "_HostKey.mx_hpub";
+                        publicFolderPath = publicFolderPath + "\\" + nameField + "_HostKey.mx_hpub";
                         text_genkey_public_key.Text = publicFolderPath;
                     }
                     else if (km == KeyMode.Client){
-                        publicFolderPath = publicFolderPath + "\\" + (nameField) + "_ClientKey.mx_cpub";
+                        publicFolderPath = publicFolderPath + "\\" + nameField + "_ClientKey.mx_cpub";
                         text_genkey_public_key.Text = publicFolderPath;
                     }
                     Console.WriteLine("Folder Path : " + publicFolderPath);
