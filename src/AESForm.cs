@@ -248,7 +248,7 @@ namespace SuperCryptEX
             {
                 if (DialogResult.OK == result)
                 {
-                    text_aestest_output.Text = inputText; ;
+                    text_aestest_output.Text = inputText;
                 }
             }
         }
